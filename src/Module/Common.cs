@@ -169,8 +169,8 @@ namespace VELNENIX.Module
 						}
 						strRead = sr.ReadLine();
 						// Each section header is "name,count", followed by count lines; ReadLine
-						// returns null at end of file, which throws in Split and is reported by
-						// the catch.
+						// returns null at end of file, which throws in Split, is reported by the
+						// catch and returns false.
 						tmpArr = strRead.Split(',');
 						if (int.TryParse(tmpArr[1], out nNum))
 						{
@@ -239,6 +239,7 @@ namespace VELNENIX.Module
 					}
 					catch (Exception e)
 					{
+						bRet = false;
 						MessageBox.Show(e.Message + "\r\n" + "CreateDeviceList( ArrayList p_arrList )", Application.ProductName);
 					}
 					finally
