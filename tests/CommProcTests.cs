@@ -1,0 +1,73 @@
+using System.Collections.Generic;
+using System.IO;
+using VELNENIX.Module;
+using Xunit;
+
+namespace VELNENIX.Tests
+{
+    public class CommProcTests
+    {
+        [Fact]
+        public void StartSendChecksTheReply()
+        {
+            using (Controller controller = new Controller("00000A"))
+            {
+                controller.Connect();
+                string strRecive;
+
+                Assert.True(Common.g_Comm.StartSend("RDI\r\n", 11, out strRecive));
+                Assert.Equal("RDI00000A\r\n", strRecive);
+
+                // The controller refuses an unknown command with 0%%001.
+                Assert.False(Common.g_Comm.StartSend("XYZ\r\n", 8, out strRecive));
+                Assert.Equal(-3, Common.g_Comm.ErrNo);
+                Assert.Equal("0%%001\r\n", strRecive);
+
+                Assert.False(Common.g_Comm.StartSend("RDO\r\n", 8, out strRecive));
+                Assert.Equal(-3, Common.g_Comm.ErrNo);
+                Assert.Equal("0%%011", strRecive);
+            }
+        }
+
+        [Fact]
+        public void StartSendOnAClosedPortFails()
+        {
+            Common.g_Comm.PortClose();
+            string strRecive;
+
+            Assert.False(Common.g_Comm.StartSend("RDO\r\n", 7, out strRecive));
+            Assert.Equal(-1, Common.g_Comm.ErrNo);
+        }
+
+        [Fact]
+        public void StartSendAndDoEventReadsAReplyOrTimesOut()
+        {
+            using (Controller controller = new Controller())
+            {
+                controller.Connect();
+                string strRecive;
+
+                Assert.True(Common.g_Comm.StartSendAndDoEvent("RDO\r\n", 7, out strRecive));
+                Assert.Equal("RDO00\r\n", strRecive);
+
+                Common.g_Comm.Timeout = 300;
+                Assert.False(Common.g_Comm.StartSendAndDoEvent("RDO\r\n", 20, out strRecive));
+                Assert.Equal(-3, Common.g_Comm.ErrNo);
+                Assert.Equal("0%%000", strRecive);
+            }
+        }
+
+        [Fact]
+        public void PortOpenFailureShowsMessage64()
+        {
+            Common.g_Comm.Init(Path.Combine(Path.GetTempPath(), "velnenix-no-such-port"), Common.D_COMM_SPEED, Common.D_COMM_PARITY,
+                               Common.D_COMM_DATA_BITS, Common.D_COMM_STOP_BITS, "\r\n", Common.D_COMM_TIME_OUT, Common.D_COMM_BUFF_SIZE);
+            bool bRet = true;
+
+            List<string> texts = Ui.MessageBoxTexts(() => bRet = Common.g_Comm.PortOpen());
+
+            Assert.False(bRet);
+            Assert.Equal(new[] { "COMポートを開けませんでした。" }, texts);
+        }
+    }
+}
