@@ -10,5 +10,5 @@ cd "$root/src/bin/Debug/net48"
 "$root/stubs/controller" COM1 "${1:-000000}" &
 controller=$!
 trap 'kill $controller' EXIT
-sleep 0.5
+while [ ! -e COM1 ]; do sleep 0.1; done
 MONO_IOMAP=all LD_PRELOAD="$root/stubs/libptyline.so" mono VELNENIX.exe
