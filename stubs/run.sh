@@ -7,6 +7,7 @@ root="$(cd "$(dirname "$0")/.." && pwd)"
 make -C "$root/stubs"
 dotnet build "$root/src/VELNENIX.csproj"
 cd "$root/src/bin/Debug/net48"
+rm -f COM1
 "$root/stubs/controller" COM1 "${1:-000000}" &
 controller=$!
 trap 'kill $controller' EXIT
