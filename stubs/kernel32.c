@@ -55,59 +55,68 @@ static char *value_of(char *line, const char *key)
 	return trim(eq + 1);
 }
 
-int GetPrivateProfileInt(const char *section, const char *key, int def, const char *file)
-{
-	char path[4096], line[LINE_SIZE], *name, *value;
-	int in_section = 0, ret = def;
-	FILE *fp;
+static char g_lines[MAX_LINES][LINE_SIZE];
 
-	unix_path(file, path, sizeof(path));
-	fp = fopen(path, "r");
-	if (!fp)
-		return def;
-	while (fgets(line, sizeof(line), fp)) {
-		char copy[LINE_SIZE];
-		strcpy(copy, line);
+/* Reads the file's lines into g_lines and gives their count; a missing file has none. */
+static int load(const char *path)
+{
+	int count = 0;
+	FILE *fp = fopen(path, "r");
+	if (fp) {
+		while (count < MAX_LINES && fgets(g_lines[count], LINE_SIZE, fp))
+			count++;
+		fclose(fp);
+	}
+	return count;
+}
+
+/*
+ * Gives the line of key in section, or -1. *end is the line after the section's last
+ * entry, or -1 when there is no such section.
+ */
+static int find(int count, const char *section, const char *key, int *end)
+{
+	char copy[LINE_SIZE], *name;
+	int i, in_section = 0;
+
+	*end = -1;
+	for (i = 0; i < count; i++) {
+		strcpy(copy, g_lines[i]);
 		if ((name = section_of(copy)) != NULL) {
 			in_section = strcasecmp(name, section) == 0;
-		} else if (in_section && (value = value_of(line, key)) != NULL) {
-			ret = atoi(value);
-			break;
+			if (in_section)
+				*end = i + 1;
+		} else if (in_section) {
+			if (value_of(copy, key) != NULL)
+				return i;
+			if (*trim(copy) != '\0')
+				*end = i + 1;
 		}
 	}
-	fclose(fp);
-	return ret;
+	return -1;
+}
+
+int GetPrivateProfileInt(const char *section, const char *key, int def, const char *file)
+{
+	char path[4096];
+	int end, found;
+
+	unix_path(file, path, sizeof(path));
+	found = find(load(path), section, key, &end);
+	if (found < 0)
+		return def;
+	return atoi(value_of(g_lines[found], key));
 }
 
 int WritePrivateProfileString(const char *section, const char *key, const char *value, const char *file)
 {
-	static char lines[MAX_LINES][LINE_SIZE];
-	char path[4096], copy[LINE_SIZE], *name;
-	int count = 0, i, in_section = 0, section_end = -1, found = -1;
+	char path[4096];
+	int count, i, section_end, found;
 	FILE *fp;
 
 	unix_path(file, path, sizeof(path));
-	fp = fopen(path, "r");
-	if (fp) {
-		while (count < MAX_LINES && fgets(lines[count], LINE_SIZE, fp))
-			count++;
-		fclose(fp);
-	}
-
-	for (i = 0; i < count && found < 0; i++) {
-		strcpy(copy, lines[i]);
-		if ((name = section_of(copy)) != NULL) {
-			in_section = strcasecmp(name, section) == 0;
-			if (in_section)
-				section_end = i + 1;
-		} else if (in_section) {
-			strcpy(copy, lines[i]);
-			if (value_of(copy, key) != NULL)
-				found = i;
-			else if (*trim(copy) != '\0')
-				section_end = i + 1;
-		}
-	}
+	count = load(path);
+	found = find(count, section, key, &section_end);
 
 	fp = fopen(path, "w");
 	if (!fp)
@@ -119,8 +128,8 @@ int WritePrivateProfileString(const char *section, const char *key, const char *
 		}
 		if (found < 0 && i == section_end)
 			fprintf(fp, "%s=%s\n", key, value);
-		fputs(lines[i], fp);
-		if (lines[i][0] && lines[i][strlen(lines[i]) - 1] != '\n')
+		fputs(g_lines[i], fp);
+		if (g_lines[i][0] && g_lines[i][strlen(g_lines[i]) - 1] != '\n')
 			fputc('\n', fp);
 	}
 	if (found < 0 && section_end == count)

@@ -60,8 +60,7 @@ namespace VELNENIX.Tests
         [Fact]
         public void PortOpenFailureShowsMessage64()
         {
-            Common.g_Comm.Init(Path.Combine(Path.GetTempPath(), "velnenix-no-such-port"), Common.D_COMM_SPEED, Common.D_COMM_PARITY,
-                               Common.D_COMM_DATA_BITS, Common.D_COMM_STOP_BITS, "\r\n", Common.D_COMM_TIME_OUT, Common.D_COMM_BUFF_SIZE);
+            Controller.Init(Path.Combine(Path.GetTempPath(), "velnenix-no-such-port"));
             bool bRet = true;
 
             List<string> texts = Ui.MessageBoxTexts(() => bRet = Common.g_Comm.PortOpen());

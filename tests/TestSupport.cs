@@ -50,11 +50,17 @@ namespace VELNENIX.Tests
             get { lock (m_Lines) return m_Lines.Select(l => l.Split(' ')[0]).ToArray(); }
         }
 
+        /// <summary>Sets up Common.g_Comm on p_strPort with FrmMain's settings.</summary>
+        public static void Init(string p_strPort)
+        {
+            Common.g_Comm.Init(p_strPort, Common.D_COMM_SPEED, Common.D_COMM_PARITY, Common.D_COMM_DATA_BITS,
+                               Common.D_COMM_STOP_BITS, "\r\n", Common.D_COMM_TIME_OUT, Common.D_COMM_BUFF_SIZE);
+        }
+
         /// <summary>Sets up and opens Common.g_Comm on the link, as FrmMain does with its port.</summary>
         public void Connect()
         {
-            Common.g_Comm.Init(Link, Common.D_COMM_SPEED, Common.D_COMM_PARITY, Common.D_COMM_DATA_BITS,
-                               Common.D_COMM_STOP_BITS, "\r\n", Common.D_COMM_TIME_OUT, Common.D_COMM_BUFF_SIZE);
+            Init(Link);
             bool bOpen = false;
             Assert.Empty(Ui.MessageBoxTexts(() => bOpen = Common.g_Comm.PortOpen()));
             Assert.True(bOpen);
