@@ -53,7 +53,7 @@ namespace VELNENIX.Tests
                 Common.g_Comm.Timeout = 300;
                 Assert.False(Common.g_Comm.StartSendAndDoEvent("RDO\r\n", 20, out strRecive));
                 Assert.Equal(-3, Common.g_Comm.ErrNo);
-                Assert.Equal("0%%000", strRecive);
+                Assert.Equal("0%%011", strRecive);
             }
         }
 

@@ -929,13 +929,13 @@ namespace VELNENIX.Module
 							{
 								blRet = false;
 								ErrNo = -3;
-								p_strRecive = "0%%000";
+								p_strRecive = "0%%011";
 							}
 							else if (p_strRecive.Substring(0, 3).CompareTo(p_strSend.Substring(0, 3)) != 0)
 							{
 								blRet = false;
 								ErrNo = -3;
-								p_strRecive = "0%%000";
+								p_strRecive = "0%%011";
 							}
 							
 						}
