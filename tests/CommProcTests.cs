@@ -54,6 +54,26 @@ namespace VELNENIX.Tests
                 Assert.False(Common.g_Comm.StartSendAndDoEvent("RDO\r\n", 20, out strRecive));
                 Assert.Equal(-3, Common.g_Comm.ErrNo);
                 Assert.Equal("0%%011", strRecive);
+
+                // A UI handler that sends while that wait pumps its messages finds the exchange
+                // still running, waits 30 s for it and fails without sending.
+                bool bInner = true;
+                int nInnerErrNo = 0;
+                using (System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer())
+                {
+                    timer.Interval = 100;
+                    timer.Tick += (s, e) =>
+                    {
+                        timer.Stop();
+                        bInner = Common.g_Comm.StartSend("RDI\r\n", 11, out strRecive);
+                        nInnerErrNo = Common.g_Comm.ErrNo;
+                    };
+                    timer.Start();
+                    Common.g_Comm.StartSendAndDoEvent("RDO\r\n", 20, out strRecive);
+                }
+                Assert.False(bInner);
+                Assert.Equal(-2, nInnerErrNo);
+                Assert.DoesNotContain("RDI", controller.Commands);
             }
         }
 

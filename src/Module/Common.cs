@@ -812,8 +812,8 @@ namespace VELNENIX.Module
 			if (m_Comm.IsOpen == true)
 			{
 				// The event serialises senders: each caller waits up to 30 s for the previous
-				// exchange to finish, and a caller that times out returns true with an empty reply
-				// and ErrNo unchanged.
+				// exchange to finish, and a caller that times out sends nothing and returns false
+				// with an empty reply and ErrNo -2.
 				if (m_evEnableSend.WaitOne(30000, false) == true)
 				{
 					// Reset before writing so DataRecive stops consuming input and ReadLine below
@@ -864,6 +864,11 @@ namespace VELNENIX.Module
 					// Set on every path after Reset, including exceptions, so later sends are not
 					// blocked for 30 s.
 					m_evEnableSend.Set();
+				}
+				else
+				{
+					blRet = false;
+					ErrNo = -2;
 				}
 			}
 			else
@@ -946,6 +951,11 @@ namespace VELNENIX.Module
 						ErrNo = -2;
 					}
 					m_evEnableSend.Set();
+				}
+				else
+				{
+					blRet = false;
+					ErrNo = -2;
 				}
 			}
 			else
