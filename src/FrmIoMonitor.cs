@@ -472,8 +472,8 @@ namespace VELNENIX
             // 出力スレッドを停止する
             m_bFrmClose = true;
             m_evStop.Set(); 
-            // Lets an Invoke that was already queued finish first. Otherwise the wait below could
-            // run out while the worker is still blocked on the UI thread.
+            // Lets an Invoke that was already queued run first; with the form closed it does
+            // nothing, and the worker no longer waits for it once the stop is set.
             System.Windows.Forms.Application.DoEvents();
 
             if (m_Thread != null)
@@ -495,7 +495,13 @@ namespace VELNENIX
             {
                 if (this.InvokeRequired)
                 {
-                    rVal = (bool)this.Invoke(new UpdateIoStateDelegate(UpdateIoStateDetail));
+                    // Waits for the update or for the stop, so that an update queued just as the
+                    // form closes does not hold up the close.
+                    IAsyncResult ar = this.BeginInvoke(new UpdateIoStateDelegate(UpdateIoStateDetail));
+                    if (WaitHandle.WaitAny(new WaitHandle[] { ar.AsyncWaitHandle, m_evStop }) == 0)
+                    {
+                        rVal = (bool)this.EndInvoke(ar);
+                    }
                 }
                 else
                 {
@@ -511,6 +517,13 @@ namespace VELNENIX
             bool rVal = false;
             byte[] bWriteArray = new byte[1];
             byte[] bArray = new byte[3];
+
+            // An update that runs after FormClosed has handed the controller back to mode 0
+            // does nothing.
+            if (m_bFrmClose)
+            {
+                return rVal;
+            }
 
             #region 出力状態の更新
 
