@@ -817,8 +817,11 @@ namespace VELNENIX.Module
 				if (m_evEnableSend.WaitOne(30000, false) == true)
 				{
 					// Reset before writing so DataRecive stops consuming input and ReadLine below
-					// sees the reply.
-					m_evEnableSend.Reset();
+					// sees the reply; the lock waits for a DataRecive that has passed its check.
+					lock (m_evEnableSend)
+					{
+						m_evEnableSend.Reset();
+					}
 
 					ErrNo = 0;
 					try
@@ -888,7 +891,10 @@ namespace VELNENIX.Module
 			{
 				if (m_evEnableSend.WaitOne(30000, false) == true)
 				{
-					m_evEnableSend.Reset();
+					lock (m_evEnableSend)
+					{
+						m_evEnableSend.Reset();
+					}
 
 					ErrNo = 0;
 					try
@@ -973,29 +979,34 @@ namespace VELNENIX.Module
 			// Runs only while no StartSend call holds the event, so unsolicited controller output
 			// is captured here without stealing a synchronous reply; bytes arriving during a send
 			// are left for ReadLine.
-			if (m_evEnableSend.WaitOne(0, false) == true)
+			// The check and the read hold the lock that StartSend takes to reset the event, so
+			// a send cannot start between them.
+			lock (m_evEnableSend)
 			{
-				//イベントが発生したSerialPortを取得
-				SerialPort sp = (SerialPort)sender;
-				//受信バッファにあるデータを読み取る
-				byte[] buff = new byte[1024];
-				if (sp.BytesToRead > 0)
+				if (m_evEnableSend.WaitOne(0, false) == true)
 				{
-					int nLen = sp.Read(buff, 0, 1024);
-					//bufferのデータをStringに変換
-					m_strErrTmpData =  m_strErrTmpData + System.Text.Encoding.GetEncoding("Shift_JIS").GetString(buff, 0, nLen);
-					// A message is complete only once CRLF arrives; partial reads keep
-					// accumulating in m_strErrTmpData across events.
-					if (m_strErrTmpData.IndexOf("\r\n") >= 0)
+					//イベントが発生したSerialPortを取得
+					SerialPort sp = (SerialPort)sender;
+					//受信バッファにあるデータを読み取る
+					byte[] buff = new byte[1024];
+					if (sp.BytesToRead > 0)
 					{
-						// Keeps the text from the last "0%%" onward, so a buffer holding several
-						// lines reports only the latest error-style reply.
-						if (m_strErrTmpData.IndexOf("0%%") >= 0)
+						int nLen = sp.Read(buff, 0, 1024);
+						//bufferのデータをStringに変換
+						m_strErrTmpData =  m_strErrTmpData + System.Text.Encoding.GetEncoding("Shift_JIS").GetString(buff, 0, nLen);
+						// A message is complete only once CRLF arrives; partial reads keep
+						// accumulating in m_strErrTmpData across events.
+						if (m_strErrTmpData.IndexOf("\r\n") >= 0)
 						{
-							m_strErrTmpData = m_strErrTmpData.Substring(m_strErrTmpData.LastIndexOf("0%%"));
+							// Keeps the text from the last "0%%" onward, so a buffer holding several
+							// lines reports only the latest error-style reply.
+							if (m_strErrTmpData.IndexOf("0%%") >= 0)
+							{
+								m_strErrTmpData = m_strErrTmpData.Substring(m_strErrTmpData.LastIndexOf("0%%"));
+							}
+							m_strErrData = m_strErrTmpData;
+							m_strErrTmpData = "";
 						}
-						m_strErrData = m_strErrTmpData;
-						m_strErrTmpData = "";
 					}
 				}
 			}
