@@ -260,27 +260,27 @@ namespace VELNENIX.Module
 				string strIniPath = Application.StartupPath + @"\" + D_INI_FILE;
 
 				// 言語切替
-				nLanguage = (int)Win32Api.GetPrivateProfileInt("Display",
+				nLanguage = Win32Api.GetPrivateProfileInt("Display",
 																"Language",
 																(int)OS_Type.Japanese, strIniPath);
 
 				// ミリ単位表示有無
-				nDispMmUnit = (int)Win32Api.GetPrivateProfileInt("Display",
+				nDispMmUnit = Win32Api.GetPrivateProfileInt("Display",
 																"DispMmUnit",
 																0, strIniPath);
 
 				// Comポート
-				nPort = (int)Win32Api.GetPrivateProfileInt("Com",
+				nPort = Win32Api.GetPrivateProfileInt("Com",
 															"PortNo",
 															0, strIniPath);
 
 				// Comポートの占有設定
-				nPortOccupy = (int)Win32Api.GetPrivateProfileInt("Com",
+				nPortOccupy = Win32Api.GetPrivateProfileInt("Com",
 																"PortOccupy",
 																0, strIniPath);
 
 				// コントローラ内表示起動時に本体の基本設定を取込む
-				nMonitorGaibuHozi = (int)Win32Api.GetPrivateProfileInt("Monitor",
+				nMonitorGaibuHozi = Win32Api.GetPrivateProfileInt("Monitor",
 																"OutsideStart",
 																0, strIniPath);
 				// Any Language value other than Japanese selects the English offset, so unknown
