@@ -536,13 +536,13 @@ namespace VELNENIX
                 imgOutputWorkNot.Visible = false;
 
                 //運転中
-                if ((bWriteArray[0] & (byte)0x4) > 0)
+                if ((bWriteArray[0] & 0x4) > 0)
                 {
                     imgOutputMoving.Visible = true;
                 }
 
                 //ワーク不足
-                if ((bWriteArray[0] & (byte)0x8) > 0)
+                if ((bWriteArray[0] & 0x8) > 0)
                 {
                     imgOutputWorkNot.Visible = true;
                 }
@@ -567,19 +567,19 @@ namespace VELNENIX
 
 
                 // Only the third input byte is examined, one bit per icon.
-                if ((bArray[2] & (byte)0x8) > 0)
+                if ((bArray[2] & 0x8) > 0)
                 {
                     imgInputBoulHusoku.Visible = true;
                 }
-                if ((bArray[2] & (byte)0x4) > 0)
+                if ((bArray[2] & 0x4) > 0)
                 {
                     imgInputIFChecker.Visible = true;
                 }
-                if ((bArray[2] & (byte)0x2) > 0)
+                if ((bArray[2] & 0x2) > 0)
                 {
                     imgInputPaipeNot.Visible = true;
                 }
-                if ((bArray[2] & (byte)0x1) > 0)
+                if ((bArray[2] & 0x1) > 0)
                 {
                     imgInputRun.Visible = true;
                 }
@@ -604,11 +604,11 @@ namespace VELNENIX
                     // XOR gives the mask with only that bit clear, so for bit 0x4 the mask is 0xFB
                     // and the AND turns off that bit alone. The other bits keep the output state
                     // just read.
-                    bWriteArray[m_nPort] = (byte)(bWriteArray[m_nPort] & ((byte)(255 ^ m_nBit)));
+                    bWriteArray[m_nPort] = (byte)(bWriteArray[m_nPort] & (255 ^ m_nBit));
                 }
                 else
                 {
-                    bWriteArray[m_nPort] = (byte)(bWriteArray[m_nPort] | (byte)m_nBit);
+                    bWriteArray[m_nPort] = (byte)(bWriteArray[m_nPort] | m_nBit);
                 }
 
                 if (!m_pParent.SetOutState(bWriteArray))
