@@ -629,10 +629,10 @@ namespace VELNENIX
         /// Only one request is held. A second call before the next poll replaces the first. The
         /// port index must be 0 because the output buffer is one byte.
         /// </summary>
-        public void UpdateOutData(int p_nPort, byte p_nBitNo, bool p_bFlg)
+        public void UpdateOutData(int p_nPort, byte p_nBit, bool p_bFlg)
         {
             m_nPort = p_nPort;
-            m_nBit = p_nBitNo;
+            m_nBit = p_nBit;
             m_bFlg = p_bFlg;
             m_bUpdateFlg = true;
         }
