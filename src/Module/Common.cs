@@ -180,8 +180,6 @@ namespace VELNENIX.Module
 								strFlies[i] = sr.ReadLine();
 							}
 
-							FrmMain frmMain = new FrmMain();
-
 							bRet = true;
 						}
 
